@@ -16,7 +16,7 @@ public class Sound_FX_Off : MonoBehaviour
 		pool._masterVol = 0;
 		pool._musicVol = 0;
 		pool._soundVol = 0;
-		UnityEngine.Object.Destroy(((Component)this).gameObject);
+		Destroy(gameObject);
 	}
 
 	public virtual void Update()

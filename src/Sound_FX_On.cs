@@ -15,7 +15,7 @@ public class Sound_FX_On : MonoBehaviour
 		pool._musicVol = 1;
 		pool._soundVol = 1;
 		// Removing its own object after the volumes are set means this runs only once.
-		UnityEngine.Object.Destroy(((Component)this).gameObject);
+		Destroy(gameObject);
 	}
 
 	public virtual void Update()
